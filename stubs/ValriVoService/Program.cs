@@ -31,10 +31,12 @@ namespace ValriVoService
 
     public class ValriVoCoreSystemService : IValriVoCoreSystemService
     {
+        static readonly string[] Services =
+            File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "services.txt"));
+
         public CoreSystemServiceResult GetService(int ServiceID)
         {
-            var services = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "services.txt"));
-            bool known = services.Any(line => line.Trim() == ServiceID.ToString());
+            bool known = Services.Any(line => line.Trim() == ServiceID.ToString());
             return new CoreSystemServiceResult { ErrorCode = known ? DataErrorCode.SUCCESS : DataErrorCode.NO_DATA };
         }
     }
