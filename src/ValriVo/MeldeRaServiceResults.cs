@@ -8,7 +8,7 @@ namespace ValriVo
     {
         /// <summary>
         /// The error code starts as the default value of JWT_ERROR_CODE until a caller sets it;
-        /// derived token and send results read it through ErrorCode.
+        /// derived token results read it through ErrorCode.
         /// </summary>
         private JWT_ERROR_CODE m_ErrorCode;
         private string m_SystemErrorMessage;
